@@ -24,14 +24,14 @@ namespace ENquabeNix
 			Application.Run(new puntos());
 		}
 		
-		public virtual void señalar(object r, MouseEventArgs s)
+		public virtual void señalar(object emisor, MouseEventArgs e)
 		{
-			Point a = new Point(s.X, s.Y);
+			Point a = new Point(e.X, e.Y);
 			gp.Add(a);
 			// Repaints at once so the new point shows right after the click.
 			Refresh();
 		}
-		public virtual void pintor(object r, PaintEventArgs dos)
+		public virtual void pintor(object emisor, PaintEventArgs e)
 		{
 			Cantidad a = new Cantidad(0);
 			for (a = 0; a <= gp.Count - 1; a += 1) 
@@ -41,7 +41,7 @@ namespace ENquabeNix
 				b =(Point) gp[a];
 				// The click point is the bounding box's top-left corner, so the 3x3 circle sits
 				// below-right of it.
-				dos.Graphics.DrawEllipse(Pens.Black, b.X, b.Y, 3, 3);
+				e.Graphics.DrawEllipse(Pens.Black, b.X, b.Y, 3, 3);
 			}
 		}
 	}
