@@ -36,7 +36,7 @@ namespace ENquabeNix
 			Cantidad a = new Cantidad(0);
 			for (a = 0; a <= gp.Count - 1; a += 1) 
             {
-				Point b = new Point(0, 0);
+				Point b;
 				// ArrayList stores objects, so each entry is unboxed back to Point.
 				b =(Point) gp[a];
 				// The click point is the bounding box's top-left corner, so the 3x3 circle sits
